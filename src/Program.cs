@@ -470,8 +470,8 @@ namespace JobTicket
             }
 
             /// <summary>
-            /// Creates the PDF converter through COM by CLSID and points its output at the watched
-            /// folder; returns false if creation or any setting fails.
+            /// Creates the PDF converter and points its output at the watched folder; returns false
+            /// if creation or any setting fails.
             /// </summary>
             private bool SetDocuPrinterProperties(string outputFolder)
             {
@@ -479,8 +479,7 @@ namespace JobTicket
 
                 try
                 {
-                    System.Type sdkType = System.Type.GetTypeFromCLSID(new Guid("3BED362E-698D-4A20-8909-E18255484DA7"));
-                    Neevia.SDK PDFConvert32 = (Neevia.SDK)System.Activator.CreateInstance(sdkType);
+                    Neevia.SDK PDFConvert32 = new Neevia.SDK();
 
                     PDFConvert32.DocumentOutputFormat = "PDF";
                     Debug.Log("   OutputFormat = PDF");

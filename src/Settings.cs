@@ -50,16 +50,12 @@ namespace JobTicket
         }
 
         /// <summary>
-        /// The result is, for example, %USERPROFILE%\.SkylineDriver\PDF. Combine with a single part
-        /// returns that part unchanged, so the separator comes from the literal. A creation failure
-        /// ends the process.
+        /// The result is, for example, %USERPROFILE%\.SkylineDriver\PDF. A creation failure ends
+        /// the process.
         /// </summary>
         public static string GetDriverDir()
         {
-            var driverDir = Path.Combine(new[]
-            {
-                GetUserDataPath() + "\\PDF"
-            });
+            var driverDir = Path.Combine(GetUserDataPath(), "PDF");
 
             if (!Directory.Exists(driverDir))
             {
@@ -84,10 +80,7 @@ namespace JobTicket
         /// </summary>
         public static string GetLogDir()
         {
-            var logDir = Path.Combine(new[]
-            {
-                GetUserDataPath() + "\\Log"
-            });
+            var logDir = Path.Combine(GetUserDataPath(), "Log");
 
             if (!Directory.Exists(logDir))
             {

@@ -330,7 +330,7 @@ namespace JobTicket
 
             // if no running instance
             if (System.Diagnostics.Process.GetProcessesByName(url).Length == 0)
-                System.Diagnostics.Process.Start(url);
+                OpenBrowser(url);
 
         }
         public static void GotoSite(string url)
@@ -338,8 +338,20 @@ namespace JobTicket
 
             // if no running instance
             if (System.Diagnostics.Process.GetProcessesByName(url).Length == 0)
-                System.Diagnostics.Process.Start(url);
+                OpenBrowser(url);
 
+        }
+
+        /// <summary>
+        /// Opens url in the web browser. Mono's shell execute cannot start a program for a URL, so
+        /// on Unix the browser is started through xdg-open.
+        /// </summary>
+        private static void OpenBrowser(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+            else
+                System.Diagnostics.Process.Start(url);
         }
 
         /// <summary>

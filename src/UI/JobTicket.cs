@@ -7,8 +7,8 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.IO;
 using System.ComponentModel;
-using Webcalls = JobTicket.Utility.Webcalls;
-using Debug = JobTicket.Utility.Debug;
+using Webcalls = JobTicket.Webcalls;
+using Debug = JobTicket.Debug;
 
 namespace JobTicket.UI
 {

@@ -10,7 +10,7 @@ using System.Web.Services.Protocols;
 
 using Telerik.WinControls.UI;
 
-using Debug = JobTicket.UI.Debug;
+using Debug = JobTicket.Debug;
 
 namespace JobTicket.UI
 {
@@ -355,7 +355,7 @@ namespace JobTicket.UI
                 try
                 {                
                     // Register the new user on the website
-                    JobTicket.SkylineWebService1.SkylineWebService http = new JobTicket.SkylineWebService1.SkylineWebService();
+                    SkylineWebService1.SkylineWebService http = new SkylineWebService1.SkylineWebService();
                     http.Url = uploadUrl + "/WebServices/SkylineWebService.asmx";
             
                     IWebProxy wp = WebRequest.DefaultWebProxy;

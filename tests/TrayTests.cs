@@ -1,0 +1,169 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace JobTicket.Tests
+{
+    [CollectionDefinition("Program", DisableParallelization = true)]
+    public class ProgramCollection
+    {
+    }
+
+    [Collection("Program")]
+    public class TrayTests
+    {
+        public TrayTests()
+        {
+            TestSite.WriteSettings("http://127.0.0.1:1");
+            Environment.SetEnvironmentVariable("PRINTER_LIST", Path.Combine(TestSite.Root, "stubs", "printers.tsv"));
+            Properties.Settings.Default.ShowSavedDocsMessage = "True";
+            foreach (string pdf in Directory.GetFiles(Settings.GetDriverDir(), "*.pdf"))
+                File.Delete(pdf);
+        }
+
+        private static Program.MyCustomApplicationContext StartTray()
+        {
+            Program.MyCustomApplicationContext tray = new Program.MyCustomApplicationContext(string.Empty);
+            Dialogs.Field<Timer>(tray, "pdfTimer").Stop();
+            return tray;
+        }
+
+        private static void StopTray(Program.MyCustomApplicationContext tray)
+        {
+            Dialogs.Field<Timer>(tray, "pdfTimer").Stop();
+            Dialogs.Field<NotifyIcon>(tray, "trayIcon").Dispose();
+        }
+
+        /// <summary>
+        /// Runs the program as a user starts it, in a home folder of its own, until done holds for
+        /// that folder; gives back the program's log.
+        /// </summary>
+        private static string RunUntil(string printerList, Func<string, bool> done, out string home)
+        {
+            string folder = Path.Combine(TestSite.Home, "run-" + Guid.NewGuid().ToString("N"));
+            home = folder;
+            Directory.CreateDirectory(folder);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(TestSite.Root, "src", "bin", "Debug", "net48", "JobTicket.exe") + "\"") { UseShellExecute = false };
+            start.EnvironmentVariables["HOME"] = folder;
+            start.EnvironmentVariables["PRINTER_LIST"] = printerList;
+            string log = Path.Combine(folder, ".SkylineDriver", "Log", "JobTicket.log");
+            using (Process program = Process.Start(start))
+            {
+                TestSite.WaitFor(() => File.Exists(log) && done(folder), 60);
+                if (!program.HasExited)
+                    program.Kill();
+            }
+            return File.Exists(log) ? File.ReadAllText(log) : string.Empty;
+        }
+
+        private static string Read(string home, string file)
+        {
+            string path = Path.Combine(home, ".SkylineDriver", file);
+            return File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+        }
+
+        [Fact]
+        public void StartUpFindsThePrinterPointsItAtTheDriverFolderAndAddsTheUrlEntry()
+        {
+            string home;
+            string log = RunUntil(Path.Combine(TestSite.Root, "stubs", "printers.tsv"), h => Read(h, "UserSettings.xml").Contains("Username"), out home);
+
+            Assert.Contains("Skyline Cloud Printer", log);
+            Assert.Contains("printerName = Skyline Cloud Printer", log);
+            Assert.Contains("DocumentOutputFolder=" + Path.Combine(home, ".SkylineDriver", "PDF"), Read(home, "printer-settings.txt"));
+            Assert.Contains("<PrintProvider url=\"http://127.0.0.1:1\"", Read(home, "UserSettings.xml"));
+        }
+
+        [Fact]
+        public void StartUpWithoutThePdfPrinterReportsItIsNotInstalled()
+        {
+            string list = Path.Combine(TestSite.Home, "empty-printers.tsv");
+            File.WriteAllText(list, "Name\tStatus\tDefault\tNetwork\tDriverName\n");
+            string home;
+            string log = RunUntil(list, h => Read(h, "Log/JobTicket.log").Contains("has not been installed"), out home);
+
+            Assert.Contains("ERROR: The Skyline Cloud Printer has not been installed", log);
+            Assert.DoesNotContain("driverDir =", log);
+        }
+
+        [Fact]
+        public void PdfInTheDriverFolderOpensTheJobTicketAndLaterSavesIt()
+        {
+            Program.MyCustomApplicationContext tray = StartTray();
+            string pdf = TestSite.MakePdf(Path.Combine(TestSite.DriverDir, "Quarterly report.pdf"), 3);
+            string title = null;
+            int pages = 0;
+            Timer user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                UI.JobTicket window = Application.OpenForms["JobTicket"] as UI.JobTicket;
+                if (window == null || !Dialogs.Field<RadButtonElement>(window, "UxButtonLater").Enabled)
+                    return;
+                user.Stop();
+                title = window.Text;
+                pages = Dialogs.Field<RadPdfViewer>(window, "UxPdfViewer").Document.Pages.Count;
+                Dialogs.Call(window, "UxButtonLater_Click", window, EventArgs.Empty);
+            };
+            user.Start();
+
+            Dialogs.Call(tray, "PdfTimer_Tick", null, EventArgs.Empty);
+            user.Dispose();
+            StopTray(tray);
+
+            Assert.Equal("Quarterly report", title);
+            Assert.Equal(3, pages);
+            Assert.False(File.Exists(pdf));
+            Assert.True(File.Exists(Path.Combine(TestSite.SaveDir, "Quarterly report.pdf")));
+            File.Delete(Path.Combine(TestSite.SaveDir, "Quarterly report.pdf"));
+        }
+
+        [Fact]
+        public void SavedDocumentsAlertCountsThemAndItsBoxStopsItAtLaterStartUps()
+        {
+            TestSite.MakePdf(Path.Combine(TestSite.SaveDir, "Waiting one.pdf"), 1);
+            TestSite.MakePdf(Path.Combine(TestSite.SaveDir, "Waiting two.pdf"), 1);
+            int count = Directory.GetFiles(TestSite.SaveDir, "*.pdf").Length;
+
+            Program.MyCustomApplicationContext tray = StartTray();
+            Dialogs.Call(tray, "PdfTimer_Tick", null, EventArgs.Empty);
+            RadDesktopAlert alert = Dialogs.Field<RadDesktopAlert>(tray, "popUp");
+            Assert.StartsWith("There are " + count + " documents waiting to be uploaded", alert.ContentText);
+
+            Dialogs.Field<RadCheckBoxElement>(tray, "checkBox").Checked = true;
+            Dialogs.Call(tray, "UxButtonClose_Click", null, EventArgs.Empty);
+            StopTray(tray);
+            Assert.Equal("False", Properties.Settings.Default.ShowSavedDocsMessage);
+
+            Program.MyCustomApplicationContext next = StartTray();
+            Dialogs.Call(next, "PdfTimer_Tick", null, EventArgs.Empty);
+            Assert.Null(Dialogs.Field<RadDesktopAlert>(next, "popUp").ContentText);
+            StopTray(next);
+
+            foreach (string pdf in Directory.GetFiles(TestSite.SaveDir, "Waiting*.pdf"))
+                File.Delete(pdf);
+        }
+
+        [Fact]
+        public void SavedDocumentsUploadPutsTheChosenPdfBackIntoTheDriverFolder()
+        {
+            TestSite.MakePdf(Path.Combine(TestSite.SaveDir, "Kept for later.pdf"), 2);
+            using (UI.SavedDocuments window = new UI.SavedDocuments { PrinterName = "Skyline Cloud Printer" })
+            {
+                window.Show();
+                ListView list = Dialogs.Field<ListView>(window, "UxListViewDocs");
+                list.Items.Cast<ListViewItem>().Single(i => i.Text.StartsWith("Kept for later")).Selected = true;
+                Dialogs.Call(window, "UxButtonUpload_Click", window, EventArgs.Empty);
+
+                Assert.True(window.UploadClicked);
+                Assert.DoesNotContain(list.Items.Cast<ListViewItem>(), i => i.Text.StartsWith("Kept for later"));
+            }
+            Assert.True(File.Exists(Path.Combine(TestSite.DriverDir, "Kept for later.pdf")));
+            Assert.False(File.Exists(Path.Combine(TestSite.SaveDir, "Kept for later.pdf")));
+            File.Delete(Path.Combine(TestSite.DriverDir, "Kept for later.pdf"));
+        }
+    }
+}
