@@ -20,7 +20,7 @@ namespace JobTicket.Tests
 
         /// <summary>
         /// answer gets the text of the dialog (its title and every control's text) and gives the
-        /// button to press; OK or Yes when it gives None.
+        /// button to press; Yes, or else OK, when it gives None.
         /// </summary>
         public Dialogs(Func<string, DialogResult> answer = null)
         {
@@ -37,13 +37,25 @@ namespace JobTicket.Tests
                     continue;
 
                 _seen.Add(form);
-                string text = form.Text + "\n" + AllText(form);
+                // Mono's message box draws its text itself instead of holding it in a control.
+                FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                string text = form.Text + "\n" + (message == null ? string.Empty : message.GetValue(form) + "\n") + AllText(form);
                 Texts.Add(text);
+                List<Button> buttons = Buttons(form).Where(b => b.Visible).ToList();
                 DialogResult result = _answer(text);
                 if (result == DialogResult.None)
-                    result = form.Controls.OfType<Control>().Any(c => AllText(c).Contains("Yes")) || text.Contains("Login or Register") ? DialogResult.Yes : DialogResult.OK;
-                form.DialogResult = result;
+                    result = buttons.Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+                Button button = buttons.FirstOrDefault(b => b.DialogResult == result);
+                if (button != null)
+                    button.PerformClick();
+                else
+                    form.DialogResult = result;
             }
+        }
+
+        private static IEnumerable<Button> Buttons(Control control)
+        {
+            return control.Controls.OfType<Button>().Concat(control.Controls.Cast<Control>().SelectMany(Buttons));
         }
 
         public static string AllText(Control control)

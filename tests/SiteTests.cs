@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,9 +23,12 @@ namespace JobTicket.Tests
             File.Delete(TestSite.BrowserLog);
         }
 
+        private readonly List<UI.JobTicket> _windows = new List<UI.JobTicket>();
+
         public void Dispose()
         {
             TestSite.Stop();
+            _windows.ForEach(w => w.Dispose());
         }
 
         private static void StoreCredentials(string email, string password)
@@ -34,10 +38,11 @@ namespace JobTicket.Tests
             Settings.SaveUserSetting(TestSite.Url, "Email", email);
         }
 
-        private static UI.JobTicket OpenWindow(string name, int pages, int size = 0)
+        private UI.JobTicket OpenWindow(string name, int pages, int size = 0)
         {
             string pdf = TestSite.MakePdf(Path.Combine(TestSite.DriverDir, name + ".pdf"), pages, size);
             UI.JobTicket window = new UI.JobTicket { PdfPath = pdf, PrinterName = "Skyline Cloud Printer" };
+            _windows.Add(window);
             window.Show();
             Assert.True(TestSite.WaitFor(() => Dialogs.Field<RadButtonElement>(window, "UxButtonUpload").Enabled));
             return window;
@@ -48,8 +53,12 @@ namespace JobTicket.Tests
             return Dialogs.Field<RadLabelElement>(window, "UxLabelStatus").Text;
         }
 
-        private static string[] Browsed()
+        /// <summary>
+        /// The URLs the browser stand-in was given, once it has logged count of them.
+        /// </summary>
+        private static string[] Browsed(int count = 1)
         {
+            TestSite.WaitFor(() => File.Exists(TestSite.BrowserLog) && File.ReadAllLines(TestSite.BrowserLog).Length >= count);
             return File.Exists(TestSite.BrowserLog) ? File.ReadAllLines(TestSite.BrowserLog) : new string[0];
         }
 
@@ -152,7 +161,9 @@ namespace JobTicket.Tests
 
                 tryLogin("cat@example.invalid", "Wrong-Passw0rd");
                 tryLogin("nobody@example.invalid", Password);
-                Assert.Equal(new[] { "Password incorrect", "This username has not been registered." }, dialogs.Texts.Select(t => t.Split('\n').First(l => l.Length > 0 && !l.Contains("Skyline"))).ToArray());
+                Assert.Equal(2, dialogs.Texts.Count);
+                Assert.Contains("Password incorrect", dialogs.Texts[0]);
+                Assert.Contains("This username has not been registered.", dialogs.Texts[1]);
                 Assert.False(login.LoginOk);
 
                 tryLogin("cat@example.invalid", Password);
@@ -221,7 +232,7 @@ namespace JobTicket.Tests
             Guid userId = TestSite.AddUser(Environment.UserName, Password, true);
             Upload(window);
             string did = Path.GetFileNameWithoutExtension(Library(userId));
-            Assert.Equal(TestSite.Url + "/ChooseDocumentType.aspx?did=" + did + "&pg=3\t200", Browsed().Last());
+            Assert.Equal(TestSite.Url + "/ChooseDocumentType.aspx?did=" + did + "&pg=3\t200", Browsed(2).Last());
         }
     }
 }

@@ -140,7 +140,7 @@ namespace JobTicket.Tests
 
             Program.MyCustomApplicationContext next = StartTray();
             Dialogs.Call(next, "PdfTimer_Tick", null, EventArgs.Empty);
-            Assert.Null(Dialogs.Field<RadDesktopAlert>(next, "popUp").ContentText);
+            Assert.True(string.IsNullOrEmpty(Dialogs.Field<RadDesktopAlert>(next, "popUp").ContentText));
             StopTray(next);
 
             foreach (string pdf in Directory.GetFiles(TestSite.SaveDir, "Waiting*.pdf"))
