@@ -35,9 +35,9 @@ namespace JobTicket.UI
             // 
             this.UxButtonYes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.UxButtonYes.DialogResult = System.Windows.Forms.DialogResult.Yes;
-            this.UxButtonYes.Location = new System.Drawing.Point(202, 96);
+            this.UxButtonYes.Location = new System.Drawing.Point(162, 96);
             this.UxButtonYes.Name = "UxButtonYes";
-            this.UxButtonYes.Size = new System.Drawing.Size(90, 30);
+            this.UxButtonYes.Size = new System.Drawing.Size(130, 30);
             this.UxButtonYes.TabIndex = 1;
             this.UxButtonYes.Text = "Yes";
             this.UxButtonYes.UseVisualStyleBackColor = true;
