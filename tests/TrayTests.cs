@@ -42,23 +42,29 @@ namespace JobTicket.Tests
         /// Runs the program as a user starts it, in a home folder of its own, until done holds for
         /// that folder; gives back the program's log.
         /// </summary>
-        private static string RunUntil(string printerList, Func<string, bool> done, out string home)
+        private static string RunUntil(string printerList, Func<string, bool> done, out string home, string arguments = "")
         {
             string folder = Path.Combine(TestSite.Home, "run-" + Guid.NewGuid().ToString("N"));
             home = folder;
             Directory.CreateDirectory(folder);
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(TestSite.Root, "src", "bin", "Debug", "net48", "JobTicket.exe") + "\"") { UseShellExecute = false };
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(TestSite.Root, "src", "bin", "Debug", "net48", "JobTicket.exe") + "\" " + arguments) { UseShellExecute = false };
             start.EnvironmentVariables["HOME"] = folder;
             start.EnvironmentVariables["PRINTER_LIST"] = printerList;
             string log = Path.Combine(folder, ".SkylineDriver", "Log", "JobTicket.log");
             using (Process program = Process.Start(start))
             {
-                TestSite.WaitFor(() => File.Exists(log) && done(folder), 60);
-                if (!program.HasExited)
+                TestSite.WaitFor(() => done(folder) || program.HasExited, 60);
+                Running = !program.HasExited;
+                if (Running)
                     program.Kill();
             }
             return File.Exists(log) ? File.ReadAllText(log) : string.Empty;
         }
+
+        /// <summary>
+        /// Whether the last program that RunUntil started was still running when it was done.
+        /// </summary>
+        private static bool Running { get; set; }
 
         private static string Read(string home, string file)
         {
@@ -88,6 +94,18 @@ namespace JobTicket.Tests
 
             Assert.Contains("ERROR: The Skyline Cloud Printer has not been installed", log);
             Assert.DoesNotContain("driverDir =", log);
+        }
+
+        [Fact]
+        public void JobTicketArgumentShowsTheWindowAloneWithoutTheTray()
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            string home;
+            string log = RunUntil(Path.Combine(TestSite.Root, "stubs", "printers.tsv"), h => DateTime.Now > end, out home, "JobTicket");
+
+            Assert.True(Running);
+            Assert.DoesNotContain("Starting up", log);
+            Assert.False(File.Exists(Path.Combine(home, ".SkylineDriver", "printer-settings.txt")));
         }
 
         [Fact]

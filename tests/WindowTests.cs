@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -31,6 +32,24 @@ namespace JobTicket.Tests
             }
             Assert.False(File.Exists(pdf));
             File.Delete(Path.Combine(TestSite.SaveDir, "Saved earlier.pdf"));
+        }
+
+        [Fact]
+        public void SettingsWindowShowsTheWebsiteAndKeepsTheStartUpOption()
+        {
+            Properties.Settings.Default.ShowSavedDocsMessage = "True";
+            using (UI.FormSettings window = new UI.FormSettings())
+            {
+                window.Show();
+                Assert.Equal("http://127.0.0.1:1", Dialogs.Field<TextBox>(window, "UxTextBoxUrl").Text);
+                CheckBox option = Dialogs.Field<CheckBox>(window, "UxCheckBoxShowSavedDocs");
+                Assert.True(option.Checked);
+
+                option.Checked = false;
+                Dialogs.Call(window, "UxButtonOK_Click", window, EventArgs.Empty);
+            }
+            Assert.Equal("False", Properties.Settings.Default.ShowSavedDocsMessage);
+            Properties.Settings.Default.ShowSavedDocsMessage = "True";
         }
 
         [Fact]
