@@ -58,6 +58,7 @@ namespace JobTicket.Tests
             using (UI.JobTicket window = new UI.JobTicket())
             {
                 window.Show();
+                // A second of the message loop, in which no document may load.
                 TestSite.WaitFor(() => false, 1);
                 Assert.Equal("Click the Open button to load a PDF", window.Text);
                 Assert.False(Dialogs.Field<RadButtonElement>(window, "UxButtonUpload").Enabled);
