@@ -225,8 +225,8 @@ namespace JobTicket
                 Debug.Log("Printer Name = " + printerName);
                 Debug.Log("Driver Dir = " + driverDir);
 
-                // Kept in a field so the PDF timer can dispose it when a new PDF arrives; the
-                // null-conditional covers that case having already cleared it.
+                // Kept in a field so the PDF timer can close it when a new PDF arrives; it is
+                // disposed here once its dialog has ended.
                 _savedDocuments = new SavedDocuments();
                 _savedDocuments.PrinterName = printerName;
                 _savedDocuments.ShowDialog();
@@ -333,8 +333,7 @@ namespace JobTicket
 
                     if (_savedDocuments != null )
                     {
-                        _savedDocuments.Dispose();
-                        _savedDocuments = null;
+                        _savedDocuments.Close();
                     }
                     // The job ticket form is looked up by name, and any open one is closed so the
                     // new PDF replaces it.

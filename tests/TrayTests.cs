@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -163,6 +164,55 @@ namespace JobTicket.Tests
 
             foreach (string pdf in Directory.GetFiles(TestSite.SaveDir, "Waiting*.pdf"))
                 File.Delete(pdf);
+        }
+
+        [Fact]
+        public void TrayMenuSavedDocumentsUploadOpensTheJobTicketOnTheDocument()
+        {
+            TestSite.MakePdf(Path.Combine(TestSite.SaveDir, "Letter to upload.pdf"), 2);
+            Program.MyCustomApplicationContext tray = StartTray();
+            string title = null;
+            bool pdfThere = false;
+            DateTime end = DateTime.Now.AddSeconds(30);
+            Timer user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                UI.SavedDocuments documents = Application.OpenForms["SavedDocuments"] as UI.SavedDocuments;
+                if (documents != null && documents.Visible && !documents.UploadClicked)
+                {
+                    Dialogs.Field<ListView>(documents, "UxListViewDocs").Items.Cast<ListViewItem>().Single(i => i.Text == "Letter to upload").Selected = true;
+                    Dialogs.Call(documents, "UxButtonUpload_Click", documents, EventArgs.Empty);
+                    Dialogs.Field<Timer>(tray, "pdfTimer").Start();
+                }
+                UI.JobTicket window = Application.OpenForms["JobTicket"] as UI.JobTicket;
+                if (DateTime.Now < end && (window == null || !Dialogs.Field<RadButtonElement>(window, "UxButtonLater").Enabled))
+                    return;
+                user.Stop();
+                // A second of the message loop, in which the window may not close by itself.
+                TestSite.WaitFor(() => window == null || window.IsDisposed, 1);
+                if (window == null || window.IsDisposed)
+                {
+                    // Mono's dialog loop whose window is gone waits for a quit message, which Mono
+                    // sends to that window: let it go to the thread instead, so the test fails.
+                    Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.Public | BindingFlags.NonPublic);
+                    object current = thread.GetProperty("Current").GetValue(null);
+                    ((ApplicationContext)thread.GetProperty("Context").GetValue(current)).MainForm = null;
+                    Application.ExitThread();
+                    return;
+                }
+                title = window.Text;
+                pdfThere = File.Exists(Path.Combine(TestSite.DriverDir, "Letter to upload.pdf"));
+                Dialogs.Call(window, "UxButtonLater_Click", window, EventArgs.Empty);
+            };
+            user.Start();
+
+            Dialogs.Call(tray, "SavedDocuments", null, EventArgs.Empty);
+            user.Dispose();
+            StopTray(tray);
+
+            Assert.Equal("Letter to upload", title);
+            Assert.True(pdfThere);
+            File.Delete(Path.Combine(TestSite.SaveDir, "Letter to upload.pdf"));
         }
 
         [Fact]

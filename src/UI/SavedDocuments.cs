@@ -8,8 +8,8 @@ namespace JobTicket.UI
 {
     /// <summary>
     /// Lists the PDFs kept in the Save folder. Upload moves the chosen one back into the driver
-    /// folder, where the tray's timer picks it up; that timer may dispose this window while it
-    /// is shown, so nothing here runs on its own after the window is gone.
+    /// folder, where the tray's timer picks it up; the timer closes this window when the tray's
+    /// menu opened it.
     /// </summary>
     public partial class SavedDocuments : RadForm
     {
@@ -55,9 +55,6 @@ namespace JobTicket.UI
         /// </summary>
         private void FillList()
         {
-            if (IsDisposed)
-                return;
-
             UxListViewDocs.Items.Clear();
 
             string saveDir = Path.Combine(Settings.GetDriverDir(), "Save");
@@ -113,7 +110,6 @@ namespace JobTicket.UI
                     "Saved Documents", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // The message box lets the tray's timer run, and it may have disposed this window.
             FillList();
         }
 
