@@ -466,6 +466,11 @@ namespace JobTicket
                 // Hide tray icon, otherwise it will remain shown until user mouses over it
                 trayIcon.Visible = false;
                 Application.Exit();
+                // Under Mono, Application.Exit ends only the innermost message loop, so with a
+                // window open the tray's own loop would go on; end the process here, releasing the
+                // mutex first as Main does.
+                mutex.ReleaseMutex();
+                Environment.Exit(0);
             }
 
             /// <summary>
