@@ -155,6 +155,7 @@ namespace JobTicket.Tests
             Dialogs.Field<RadCheckBoxElement>(tray, "checkBox").Checked = true;
             Dialogs.Call(tray, "UxButtonClose_Click", null, EventArgs.Empty);
             StopTray(tray);
+            Properties.Settings.Default.Reload();
             Assert.Equal("False", Properties.Settings.Default.ShowSavedDocsMessage);
 
             Program.MyCustomApplicationContext next = StartTray();

@@ -48,6 +48,7 @@ namespace JobTicket.Tests
                 option.Checked = false;
                 Dialogs.Call(window, "UxButtonOK_Click", window, EventArgs.Empty);
             }
+            Properties.Settings.Default.Reload();
             Assert.Equal("False", Properties.Settings.Default.ShowSavedDocsMessage);
             Properties.Settings.Default.ShowSavedDocsMessage = "True";
         }
