@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -141,6 +143,24 @@ namespace JobTicket.Tests
             TestSite.Get(link.Substring(link.IndexOf("http://")), out body);
             Upload(window);
             Assert.Contains("&pg=1\t200", Browsed().Single());
+        }
+
+        [Fact]
+        public void DecliningToLogInLeavesCancelOnTheStatusStripForTheUser()
+        {
+            UI.JobTicket window = OpenWindow("Poster", 1);
+            using (Dialogs dialogs = new Dialogs(t => t.Contains("login or register now?") ? DialogResult.No : DialogResult.None))
+            {
+                Upload(window, () => dialogs.Texts.Any() && Dialogs.Field<RadButtonElement>(window, "UxButtonUpload").Visibility == ElementVisibility.Visible);
+            }
+            // A second of the message loop, in which the strip settles.
+            TestSite.WaitFor(() => false, 1);
+
+            ToolStrip strip = Dialogs.Field<RadStatusStrip>(window, "radStatusStrip1");
+            ToolStripItem cancel = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Cancel");
+            Assert.True(cancel.Visible);
+            Assert.Null(strip.GetChildAtPoint(new Point(cancel.Bounds.X + cancel.Width / 2, cancel.Bounds.Y + cancel.Height / 2), GetChildAtPointSkip.Invisible));
+            Assert.True(File.Exists(window.PdfPath));
         }
 
         [Fact]
