@@ -28,7 +28,7 @@ namespace JobTicket.UI
             if (string.IsNullOrEmpty(noButtonText))
             {
                 UxButtonNo.Visible = false;
-                UxButtonYes.Left = UxButtonNo.Left;
+                UxButtonYes.Left = UxButtonNo.Right - UxButtonYes.Width;
                 CancelButton = UxButtonYes;
             }
 
