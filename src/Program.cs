@@ -122,12 +122,12 @@ namespace JobTicket
                 });
                 trayIcon.ContextMenu = this.menu;
 
-                // Application.Exit here does not stop the constructor; the rest of setup still
-                // runs and the exit takes effect once the message loop starts.
+                // Application.Exit alone has no message loop to end yet, so this goes through the
+                // tray menu's Exit, which also ends the process.
                 if (!this.SetDocuPrinterProperties(driverDir))
                 {
                     System.Windows.Forms.MessageBox.Show("Unable to configure the printer " + this.printerName + " to save PDF's in the folder " + driverDir + "\n\nClosing application");
-                    Application.Exit();
+                    Exit(this, EventArgs.Empty);
                 }
 
                 popUp = new RadDesktopAlert();
@@ -304,14 +304,25 @@ namespace JobTicket
                 pdfTimer.Stop();
 
                 // get all PDF's if the directory
-                var pdfFiles =
-                    from f in (new System.IO.DirectoryInfo(driverDir)).GetFiles("*.pdf")
-                    orderby f.Name
-                    select f;
+                FileInfo firstFile;
+                try
+                {
+                    var pdfFiles =
+                        from f in (new System.IO.DirectoryInfo(driverDir)).GetFiles("*.pdf")
+                        orderby f.Name
+                        select f;
 
-                // The timer restarts below even when there is no file, so an empty folder simply
-                // polls again.
-                var firstFile = pdfFiles.FirstOrDefault();
+                    // The timer restarts below even when there is no file, so an empty folder
+                    // simply polls again.
+                    firstFile = pdfFiles.FirstOrDefault();
+                }
+                catch (Exception ex)
+                {
+                    // A missing or unreadable folder is read again on the next tick.
+                    Debug.Error("Error reading the folder " + driverDir, ex);
+                    pdfTimer.Start();
+                    return;
+                }
                 
                 if (firstFile != null)
                 {
@@ -319,14 +330,11 @@ namespace JobTicket
                     string pdfPath = System.IO.Path.Combine(driverDir, firstFile.Name);
                     Debug.Log("New PDF detected: " + firstFile.Name + ". Waiting for the file to be ready");
 
-                    //wait for the PDF to have finished being creating - but for no longer than 30 seconds
-                    int pdfTry = 0;
-                    while (!IsFileReady(pdfPath))
+                    // wait for the PDF to have finished being created: a later tick looks again
+                    if (!IsFileReady(pdfPath))
                     {
-                        pdfTry++;
-                        if (pdfTry > 30)
-                            break;
-                        Thread.Sleep(1000);
+                        pdfTimer.Start();
+                        return;
                     }
 
                     Debug.Log("PDF is ready");

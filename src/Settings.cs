@@ -334,11 +334,10 @@ namespace JobTicket
                 config.Save(configFile);
             }
 
-            // Attribute names are case-sensitive, so "default" here is separate from the "Default"
-            // attribute set above.
-            if (!CheckUserAttributeExists(url, "default")) 
+            // Attribute names are case-sensitive, so this checks the "Default" attribute set above.
+            if (!CheckUserAttributeExists(url, "Default")) 
             {
-                if (!CreateUserAttribute(url, "default"))
+                if (!CreateUserAttribute(url, "Default"))
                 {
                     return "Unable to create the default attribute";
                 }
@@ -468,7 +467,7 @@ namespace JobTicket
 
             config.Save(configFile);
 
-            return false;
+            return true;
         }
 
         /// <summary>

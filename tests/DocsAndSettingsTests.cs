@@ -46,7 +46,7 @@ namespace JobTicket.Tests
             string url = "http://example.invalid/site" + Guid.NewGuid().ToString("N");
             Assert.Equal(string.Empty, Settings.CheckUserXmlExits(url));
 
-            Settings.SaveUserSetting(url, "Password", "Secret-Pa55");
+            Assert.True(Settings.SaveUserSetting(url, "Password", "Secret-Pa55"));
             Settings.SaveUserSetting(url, "Username", "someone@example.invalid");
 
             string file = File.ReadAllText(Path.Combine(TestSite.Home, ".SkylineDriver", "UserSettings.xml"));

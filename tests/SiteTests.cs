@@ -102,6 +102,11 @@ namespace JobTicket.Tests
             Assert.False(File.Exists(window.PdfPath));
         }
 
+        private static ElementVisibility UploadButton(UI.JobTicket window)
+        {
+            return Dialogs.Field<RadButtonElement>(window, "UxButtonUpload").Visibility;
+        }
+
         [Fact]
         public void UploadWithoutCredentialsRegistersThenUploadsOnceTheAccountIsActive()
         {
@@ -125,16 +130,17 @@ namespace JobTicket.Tests
 
             using (Dialogs dialogs = new Dialogs())
             {
-                Upload(window, () => Status(window) == "User not activated");
+                Upload(window, () => dialogs.Texts.Any(t => t.Contains("User registation successful")) && UploadButton(window) == ElementVisibility.Visible);
                 user.Dispose();
                 Assert.Contains(dialogs.Texts, t => t.Contains("Do you want to login or register now?"));
                 Assert.Contains(dialogs.Texts, t => t.Contains("The password must be at least 8 charcters long"));
                 Assert.Contains(dialogs.Texts, t => t.Contains("User registation successful"));
-                Assert.Contains(dialogs.Texts, t => t.Contains("this account is not currently active"));
+                // A new account is not logged in, so no login follows the registration.
+                Assert.DoesNotContain(dialogs.Texts, t => t.Contains("this account is not currently active"));
             }
             Assert.Contains("Must be at least 8 characters long", rules);
             Assert.Contains("Must contain at least 1 number", rules);
-            Assert.Equal("User not activated", Status(window));
+            Assert.Equal(ElementVisibility.Visible, UploadButton(window));
             Assert.Equal(Password, Settings.GetUserSetting(TestSite.Url, "Password"));
 
             // The validation e-mail's link activates the account; Upload then goes through.
@@ -143,6 +149,39 @@ namespace JobTicket.Tests
             TestSite.Get(link.Substring(link.IndexOf("http://")), out body);
             Upload(window);
             Assert.Contains("&pg=1\t200", Browsed().Single());
+        }
+
+        [Fact]
+        public void UploadWithoutCredentialsLogsInFromTheDialogAndKeepsUploadAndLaterHiddenWhileItRuns()
+        {
+            Guid userId = TestSite.AddUser("fay@example.invalid", Password, true);
+            UI.JobTicket window = OpenWindow("Brochure", 2, 16 * 1048576);
+            Timer user = new Timer { Interval = 300 };
+            user.Tick += (s, e) =>
+            {
+                UI.Login login = Application.OpenForms["Login"] as UI.Login;
+                if (login == null || !login.Visible)
+                    return;
+                Dialogs.Field<RadRadioButton>(login, "UxRadioButtonLogin").ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
+                Dialogs.Field<RadTextBox>(login, "UxTextBoxEmail").Text = "fay@example.invalid";
+                Dialogs.Field<RadTextBox>(login, "UxTextBoxPassword").Text = Password;
+                Dialogs.Call(login, "UxButtonLogin_Click", login, EventArgs.Empty);
+            };
+            user.Start();
+
+            ElementVisibility upload, later;
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Upload(window, () => Dialogs.Field<RadProgressBarElement>(window, "UxProgressBar").Value1 > 0);
+                user.Dispose();
+                upload = UploadButton(window);
+                later = Dialogs.Field<RadButtonElement>(window, "UxButtonLater").Visibility;
+                TestSite.WaitFor(() => window.IsDisposed || !window.Visible, 60);
+            }
+            Assert.NotEqual(ElementVisibility.Visible, upload);
+            Assert.NotEqual(ElementVisibility.Visible, later);
+            Assert.NotNull(Library(userId));
+            Assert.Contains("&pg=2\t200", Browsed().Single());
         }
 
         [Fact]
@@ -190,12 +229,24 @@ namespace JobTicket.Tests
                 Assert.True(login.LoginOk);
             }
             Assert.Equal(Password, Settings.GetUserSetting(TestSite.Url, "Password"));
+
+            // Register, chosen in a dialog opened without the password confirmation, registers.
+            using (UI.Login register = new UI.Login { PrinterName = "Skyline Cloud Printer", reqs = Webcalls.GetPasswordRequirements(TestSite.Url) })
+            using (Dialogs dialogs = new Dialogs())
+            {
+                register.Show();
+                Dialogs.Field<RadTextBox>(register, "UxTextBoxEmail").Text = "gus@example.invalid";
+                Dialogs.Field<RadTextBox>(register, "UxTextBoxPassword").Text = Password;
+                Dialogs.Call(register, "UxButtonLogin_Click", register, EventArgs.Empty);
+                Assert.Contains("User registation successful", dialogs.Texts.Single());
+                Assert.False(register.LoginOk);
+            }
         }
 
         [Fact]
-        public void UploadErrorPathsSaveForLaterWhenTheSiteIsDownAndAskAboutAWrongPassword()
+        public void UploadErrorPathsAskAboutAWrongPasswordKeepWhatTheSiteCannotStoreAndSaveForLaterWhenItIsDown()
         {
-            TestSite.AddUser("dan@example.invalid", Password, true);
+            Guid userId = TestSite.AddUser("dan@example.invalid", Password, true);
             StoreCredentials("dan@example.invalid", "Not-the-Passw0rd");
             UI.JobTicket window = OpenWindow("Minutes", 1);
             using (Dialogs dialogs = new Dialogs(t => t.Contains("check your login details") ? DialogResult.No : DialogResult.None))
@@ -204,6 +255,18 @@ namespace JobTicket.Tests
                 Assert.True(TestSite.WaitFor(() => dialogs.Texts.Any(t => t.Contains("Do you want to check your login details?"))));
                 Assert.True(window.Visible);
             }
+
+            // A folder where the site stores the upload: it cannot store the document.
+            StoreCredentials("dan@example.invalid", Password);
+            Directory.CreateDirectory(Path.Combine(TestSite.DataDir, "temp", userId.ToString(), "Minutes.pdf"));
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Upload(window, () => dialogs.Texts.Any() && UploadButton(window) == ElementVisibility.Visible);
+                Assert.Contains("Error uploading the document", dialogs.Texts.Single());
+            }
+            Assert.Equal(ElementVisibility.Visible, UploadButton(window));
+            Assert.Null(Library(userId));
+            Assert.True(File.Exists(window.PdfPath));
 
             TestSite.Stop();
             using (Dialogs dialogs = new Dialogs(t => t.Contains("upload it later?") ? DialogResult.Yes : DialogResult.None))

@@ -58,6 +58,8 @@ namespace JobTicket.Tests
                 Running = !program.HasExited;
                 if (Running)
                     program.Kill();
+                else
+                    ExitCode = program.ExitCode;
             }
             return File.Exists(log) ? File.ReadAllText(log) : string.Empty;
         }
@@ -66,6 +68,11 @@ namespace JobTicket.Tests
         /// Whether the last program that RunUntil started was still running when it was done.
         /// </summary>
         private static bool Running { get; set; }
+
+        /// <summary>
+        /// The exit code of the last program that RunUntil started, when it ended by itself.
+        /// </summary>
+        private static int ExitCode { get; set; }
 
         private static string Read(string home, string file)
         {
@@ -95,6 +102,31 @@ namespace JobTicket.Tests
 
             Assert.Contains("ERROR: The Skyline Cloud Printer has not been installed", log);
             Assert.DoesNotContain("driverDir =", log);
+        }
+
+        [Fact]
+        public void StartUpThatCannotSetUpThePrinterSaysSoAndEnds()
+        {
+            DateTime press = DateTime.MinValue;
+            string home;
+            string log = RunUntil(Path.Combine(TestSite.Root, "stubs", "printers.tsv"), h =>
+            {
+                // A folder where the converter writes its settings makes the setup fail.
+                Directory.CreateDirectory(Path.Combine(h, ".SkylineDriver", "printer-settings.txt"));
+                if (DateTime.Now > press && Read(h, "Log/JobTicket.log").Contains("Error loading the Neevia SDK"))
+                {
+                    // The user reads the message and presses Enter.
+                    press = DateTime.Now.AddSeconds(1);
+                    Process.Start("xdotool", "key Return").WaitForExit();
+                }
+                return false;
+            }, out home);
+
+            Assert.False(Running);
+            Assert.Equal(0, ExitCode);
+            Assert.Contains("ERROR: Error loading the Neevia SDK", log);
+            // The tray's setup stops there: it keeps no user settings for the website.
+            Assert.Equal(string.Empty, Read(home, "UserSettings.xml"));
         }
 
         [Fact]
@@ -138,6 +170,71 @@ namespace JobTicket.Tests
             Assert.False(File.Exists(pdf));
             Assert.True(File.Exists(Path.Combine(TestSite.SaveDir, "Quarterly report.pdf")));
             File.Delete(Path.Combine(TestSite.SaveDir, "Quarterly report.pdf"));
+        }
+
+        [Fact]
+        public void PollingWaitsForAPdfStillBeingWrittenAndGoesOnWhenTheFolderIsGone()
+        {
+            Program.MyCustomApplicationContext tray = StartTray();
+            Timer pdfTimer = Dialogs.Field<Timer>(tray, "pdfTimer");
+            string pdf = Path.Combine(TestSite.DriverDir, "Still printing.pdf");
+            string aside = TestSite.DriverDir + "-aside";
+            string title = null;
+            int windows = 0;
+            Stopwatch tick = Stopwatch.StartNew();
+            Timer user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                UI.JobTicket window = Application.OpenForms["JobTicket"] as UI.JobTicket;
+                if (window == null || !window.Visible)
+                    return;
+                if (Dialogs.Field<RadButtonElement>(window, "UxButtonLater").Enabled)
+                {
+                    windows++;
+                    title = window.Text;
+                    Dialogs.Call(window, "UxButtonLater_Click", window, EventArgs.Empty);
+                }
+                else if (tick.Elapsed > TimeSpan.FromSeconds(40))
+                {
+                    windows++;
+                    window.Close();
+                }
+            };
+            user.Start();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                try
+                {
+                    // The printer has made the file and still writes it.
+                    using (new FileStream(pdf, FileMode.CreateNew, FileAccess.Write, FileShare.None))
+                    {
+                        Dialogs.Call(tray, "PdfTimer_Tick", null, EventArgs.Empty);
+                    }
+                    Assert.True(tick.Elapsed < TimeSpan.FromSeconds(2));
+                    Assert.Equal(0, windows);
+                    Assert.True(pdfTimer.Enabled);
+
+                    pdfTimer.Stop();
+                    TestSite.MakePdf(pdf, 1);
+                    Dialogs.Call(tray, "PdfTimer_Tick", null, EventArgs.Empty);
+                    Assert.Equal("Still printing", title);
+
+                    // The folder is gone for a while: polling goes on.
+                    pdfTimer.Stop();
+                    Directory.Move(TestSite.DriverDir, aside);
+                    Dialogs.Call(tray, "PdfTimer_Tick", null, EventArgs.Empty);
+                    Assert.True(pdfTimer.Enabled);
+                }
+                finally
+                {
+                    if (Directory.Exists(aside))
+                        Directory.Move(aside, TestSite.DriverDir);
+                    user.Dispose();
+                    StopTray(tray);
+                    File.Delete(pdf);
+                    File.Delete(Path.Combine(TestSite.SaveDir, "Still printing.pdf"));
+                }
+            }
         }
 
         [Fact]

@@ -162,7 +162,7 @@ namespace JobTicket.UI
         {
             Form frm = new FormSettings();
             frm.ShowDialog();
-            frm.Close();
+            frm.Dispose();
         }
 
         #endregion
@@ -576,6 +576,7 @@ namespace JobTicket.UI
                     string strNoBtnCaption = String.Empty;
                     UserMessage userMessage = new UserMessage(strCaption, strMessage, strYesBtnCaption, strNoBtnCaption);
                     userMessage.ShowDialog();
+                    userMessage.Dispose();
 
                     ClearWaitingBar();
                     return;
@@ -690,8 +691,9 @@ namespace JobTicket.UI
                         UxProgressBar.Maximum = Convert.ToInt32(fileSize);
                         UxProgressBar.Visibility = ElementVisibility.Visible;
                         bwUpload.RunWorkerAsync(uploadParams);
+                        return;
                     }
-                    // Runs whether or not the upload was started above.
+                    // Runs only when the upload was not started above.
                     ClearWaitingBar();
                 }
                 else
@@ -847,7 +849,9 @@ namespace JobTicket.UI
                     bool result = sws.UploadFile(Path.GetFileName(pdfPath), buffer, offset, tempFileToken);
                     if (!result)
                     {
-                        break;
+                        _errorMessage = "Error uploading the document to " + uploadUrl;
+                        _uploadOK = false;
+                        return;
                     }
 
                     offset = offset + bytesRead;
@@ -892,6 +896,12 @@ namespace JobTicket.UI
                     _errorMessage = "Upload Cancelled";
                     return;
                 }
+                // The partial upload stays on the website: the document is not moved to the
+                // library, and the error box tells the user.
+                _uploadCancelled = false;
+                _uploadOK = false;
+                _errorMessage = "The upload was cancelled, but its partial file could not be removed from " + uploadUrl;
+                return;
             }
 
             // The file has been uploaded.  
@@ -1017,6 +1027,7 @@ namespace JobTicket.UI
             }
             else if (!_uploadCancelled && _errorMessage != string.Empty)
             {
+                ClearWaitingBar();
                 Debug.Error(_errorMessage);
                 MessageBox.Show(_errorMessage, PrinterName , MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -260,11 +260,12 @@ namespace JobTicket.UI
             string password1 = UxTextBoxPassword.Text;
             string email = UxTextBoxEmail.Text;
 
-            string s = LoginUser(username1, email, password1, uploadUrl, this.ShowConfirmPassword);
+            string s = LoginUser(username1, email, password1, uploadUrl, true);
 
             if (string.IsNullOrEmpty(s))
             {
-                LoginOk = true;
+                // A new account is logged in only once it is active, as LoginUser decides.
+                LoginOk = UserActive;
                 Settings.SaveUserSetting(uploadUrl, "Username", username1);
                 Settings.SaveUserSetting(uploadUrl, "Password", password1);
                 Settings.SaveUserSetting(uploadUrl, "Email", email);
@@ -394,6 +395,7 @@ namespace JobTicket.UI
 
                 UserMessage f = new UserMessage(title, msg1, userokText, usercancelText);
                 f.ShowDialog();
+                f.Dispose();
 
                 this.LoginOk = false;
                 this.UserId = userId;
@@ -408,6 +410,11 @@ namespace JobTicket.UI
             return Regex.IsMatch(email, @"\A(?:[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?)\Z", RegexOptions.IgnoreCase);
         }
 
+        /// <summary>
+        /// How much the form has grown for the label so far.
+        /// </summary>
+        private int _labelGrowth;
+
         private void UxLabelDescription_SizeChanged(object sender, EventArgs e)
         {
             int ht = this.Height;
@@ -416,7 +423,8 @@ namespace JobTicket.UI
 
             if (LabelHt > 28)
             {
-                this.Height = ht + (LabelHt - 28);
+                this.Height = ht + (LabelHt - 28) - _labelGrowth;
+                _labelGrowth = LabelHt - 28;
             }
         }
 

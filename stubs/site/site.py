@@ -246,9 +246,13 @@ class Site:
         os.makedirs(folder, exist_ok=True)
         path = os.path.join(folder, file_name)
         mode = "r+b" if os.path.exists(path) and offset > 0 else "wb"
-        with open(path, mode) as f:
-            f.seek(offset)
-            f.write(buffer)
+        try:
+            with open(path, mode) as f:
+                f.seek(offset)
+                f.write(buffer)
+        except OSError as e:
+            self.log("could not store %s: %s" % (file_name, e))
+            return False
         return True
 
     def op_DeleteTempUploadedFile(self, args):
