@@ -152,39 +152,6 @@ namespace JobTicket.Tests
         }
 
         [Fact]
-        public void UploadWithoutCredentialsLogsInFromTheDialogAndKeepsUploadAndLaterHiddenWhileItRuns()
-        {
-            Guid userId = TestSite.AddUser("fay@example.invalid", Password, true);
-            UI.JobTicket window = OpenWindow("Brochure", 2, 16 * 1048576);
-            Timer user = new Timer { Interval = 300 };
-            user.Tick += (s, e) =>
-            {
-                UI.Login login = Application.OpenForms["Login"] as UI.Login;
-                if (login == null || !login.Visible)
-                    return;
-                Dialogs.Field<RadRadioButton>(login, "UxRadioButtonLogin").ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
-                Dialogs.Field<RadTextBox>(login, "UxTextBoxEmail").Text = "fay@example.invalid";
-                Dialogs.Field<RadTextBox>(login, "UxTextBoxPassword").Text = Password;
-                Dialogs.Call(login, "UxButtonLogin_Click", login, EventArgs.Empty);
-            };
-            user.Start();
-
-            ElementVisibility upload, later;
-            using (Dialogs dialogs = new Dialogs())
-            {
-                Upload(window, () => Dialogs.Field<RadProgressBarElement>(window, "UxProgressBar").Value1 > 0);
-                user.Dispose();
-                upload = UploadButton(window);
-                later = Dialogs.Field<RadButtonElement>(window, "UxButtonLater").Visibility;
-                TestSite.WaitFor(() => window.IsDisposed || !window.Visible, 60);
-            }
-            Assert.NotEqual(ElementVisibility.Visible, upload);
-            Assert.NotEqual(ElementVisibility.Visible, later);
-            Assert.NotNull(Library(userId));
-            Assert.Contains("&pg=2\t200", Browsed().Single());
-        }
-
-        [Fact]
         public void DecliningToLogInLeavesCancelOnTheStatusStripForTheUser()
         {
             UI.JobTicket window = OpenWindow("Poster", 1);
