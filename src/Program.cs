@@ -83,8 +83,8 @@ namespace JobTicket
                     }
                 }
 
-                // The result is not used here; the call is kept ahead of the logging that follows.
-                string logDir = Settings.GetLogDir();
+                // Makes the log folder ahead of the logging that follows.
+                Settings.GetLogDir();
 
                 Debug.CheckLogFileSizes();
                 Debug.Log("");

@@ -215,7 +215,7 @@ namespace JobTicket
         private static string GetConfigText(string xPath, XmlDocument config)
         {
             var node = config.SelectSingleNode(xPath);
-            return node?.InnerText ?? null;
+            return node?.InnerText;
         }
 
         /// <summary>
@@ -244,9 +244,7 @@ namespace JobTicket
                 return string.Empty;
             }
 
-            var node = GetConfigAttribute("/installation/upload/@url", config);
-
-            return node;
+            return GetConfigAttribute("/installation/upload/@url", config);
         }
 
         /// <summary>

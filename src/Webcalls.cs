@@ -94,8 +94,7 @@ namespace JobTicket
             {
                 // A valid user who is not active still gets their id back, with UserActivated
                 // false.
-                bool isActive = service.IsUserActive(userId);
-                UserActivated = isActive;
+                UserActivated = service.IsUserActive(userId);
                 return userId;
             }
             catch (Exception ex)
